@@ -1,0 +1,3 @@
+class Calculator:
+    def Sub(self, x, y):
+        return x - y

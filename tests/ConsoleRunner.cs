@@ -1,0 +1,31 @@
+using System;
+using System.IO;
+using System.Reflection;
+
+namespace Tests
+{
+    /// <summary>
+    /// Runs a program's own entry point with Console input and output redirected.
+    /// Tests that use it share the "Console" collection, so they never overlap.
+    /// </summary>
+    static class ConsoleRunner
+    {
+        public static string Run(Assembly program, string input = "")
+        {
+            var output = new StringWriter();
+            var (oldOut, oldIn) = (Console.Out, Console.In);
+            Console.SetOut(output);
+            Console.SetIn(new StringReader(input));
+            try
+            {
+                program.EntryPoint.Invoke(null, new object[] { new string[0] });
+            }
+            finally
+            {
+                Console.SetOut(oldOut);
+                Console.SetIn(oldIn);
+            }
+            return output.ToString();
+        }
+    }
+}
