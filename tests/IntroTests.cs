@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using Intro;
 using Xunit;
@@ -9,10 +8,10 @@ namespace Tests
     public class IntroTests
     {
         [Fact]
-        public void MainRunsCalculatorPyFromTheCurrentDirectory()
+        public void MainRunsCalculatorPyFromTheProgramFolderWhateverTheCurrentDirectory()
         {
             var oldDirectory = Directory.GetCurrentDirectory();
-            Directory.SetCurrentDirectory(AppContext.BaseDirectory);
+            Directory.SetCurrentDirectory(Path.GetTempPath());
             try
             {
                 var output = ConsoleRunner.Run(typeof(Calculator).Assembly);
