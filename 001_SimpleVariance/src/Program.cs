@@ -16,15 +16,15 @@ namespace SimpleVariance
 
         static void Main(string[] args)
         {
-            Func1<Cat> animalTypeCreator = () => new Cat();
-            Func1<Animal> catActionPerformer = animalTypeCreator;
+            Func1<Cat> catCreator = () => new Cat();
+            Func1<Animal> animalCreator = catCreator;
 
             Action1<Animal> animalEater = ani => Console.WriteLine(ani);
             // Valid because every Cat passed in is an Animal.
             Action1<Cat> catEater = animalEater;
 
 
-            Console.WriteLine(catActionPerformer());
+            Console.WriteLine(animalCreator());
 
             catEater(new Cat());
         }
