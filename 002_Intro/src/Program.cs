@@ -1,6 +1,4 @@
-using IronPython;
 using IronPython.Hosting;
-using Intro;
 using System.IO;
 
 namespace Intro
